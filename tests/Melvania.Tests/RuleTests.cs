@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using ProtoBuf;
@@ -14,12 +13,6 @@ namespace MELVANIA.Tests
     {
         private static readonly Type[] Contracts = typeof(Header).Assembly.GetTypes()
             .Where(t => t.Namespace == "MELVANIA").ToArray();
-
-        private static object Read(Type type, byte[] bytes)
-        {
-            using (var stream = new MemoryStream(bytes))
-                return Serializer.NonGeneric.Deserialize(type, stream);
-        }
 
         [Fact]
         public void An_unchanged_code_stays_off_the_wire_and_a_changed_one_is_sent()

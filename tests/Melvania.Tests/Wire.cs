@@ -21,6 +21,13 @@ namespace MELVANIA.Tests
                 return Serializer.Deserialize<T>(stream);
         }
 
+        /// <summary>Reads a message whose type is known only at run time.</summary>
+        public static object Read(System.Type type, byte[] bytes)
+        {
+            using (var stream = new MemoryStream(bytes))
+                return Serializer.NonGeneric.Deserialize(type, stream);
+        }
+
         public static T RoundTrip<T>(T message) => Read<T>(Bytes(message));
     }
 }
