@@ -23,9 +23,6 @@ namespace MELVANIA.Tests
             foreach (var type in messages)
             {
                 var message = Activator.CreateInstance(type);
-                // A required string or message left null can't be written: give it an empty one.
-                foreach (var p in type.GetProperties().Where(p => p.CanWrite && p.GetValue(message) == null))
-                    p.SetValue(message, p.PropertyType == typeof(string) ? "" : Activator.CreateInstance(p.PropertyType));
                 var code = type.GetProperty("code");
                 var initial = (ProtocolCode)code.GetValue(message);
 
